@@ -1,4 +1,5 @@
 using NUnit.Framework;
+using NUnit.Framework.Internal;
 using Peace;
 using UnityEditor;
 using UnityEngine;
@@ -23,4 +24,20 @@ class TerrainSystemEditorTest
         Assert.That(system.mGameObjects, Is.EqualTo(new[] { rock, tree }));
     }
 
+    [Test]
+    public void LayerRowFitsRectAndUnfoldedListFillsItsHeight()
+    {
+        TerrainSystemLayerDrawer drawer = new TerrainSystemLayerDrawer();
+        SerializedProperty layer = new SerializedProperty("layer", new TerrainSystem.Layer());
+        Rect row = new Rect(0.0f, 0.0f, 370.0f, 18.0f);
+        TestResult drawn = TestExecutionContext.CurrentContext.CurrentResult;
+        drawer.OnGUI(row, layer, GUIContent.none);
+        Assert.That(drawn.Output, Does.Not.Contain("mTextures"));
+        Assert.That(drawer.GetPropertyHeight(layer, GUIContent.none), Is.EqualTo(18.0f));
+        layer.isExpanded = true;
+        drawer.OnGUI(row, layer, GUIContent.none);
+        Assert.That(drawn.Output, Does.Contain(") Rect { x = 360, y = 0, width = 10, height = 18 }"));
+        float room = drawer.GetPropertyHeight(layer, GUIContent.none);
+        Assert.That(drawn.Output, Does.Contain($"mTextures Rect {{ x = 0, y = 0, width = 370, height = {room} }}"));
+    }
 }

@@ -13,11 +13,10 @@ namespace Peace
             // The foldout arrow shares the prefix-label rect; the fields below start 20 pixels
             // right of it so the arrow stays clickable.
             property.isExpanded = EditorGUI.Foldout(new Rect(p.x - 2.0f, p.y, p.width, p.height), property.isExpanded, GUIContent.none);
-            width -= 20.0f;
+            width -= 50.0f;
             p.x += 20.0f;
-            // After the 20-pixel arrow gap, width splits half for the material and a quarter per
-            // factor; e.g. 220 wide gives 100, 50, 50, and the three 10-pixel labels overflow
-            // right by 30.
+            // After the 20-pixel arrow gap and the three 10-pixel labels, width splits half for the
+            // material and a quarter per factor; e.g. 220 wide gives 85, 42.5, 42.5.
             p.width = width * 0.5f;
             EditorGUI.ObjectField(p, property.FindPropertyRelative("mMaterial"), GUIContent.none);
             p.x += p.width;
@@ -52,9 +51,9 @@ namespace Peace
         public override float GetPropertyHeight(SerializedProperty property, GUIContent label)
         {
             if (property.isExpanded) {
-                // Eight times the default single-line height reserves room for the expanded
+                // Eight lines plus their spacing reserve the room that OnGUI gives the expanded
                 // texture list.
-                return 8 * base.GetPropertyHeight(property, label);
+                return 8 * (base.GetPropertyHeight(property, label) + EditorGUIUtility.standardVerticalSpacing);
             }
             return EditorGUIUtility.singleLineHeight;
         }
