@@ -17,6 +17,7 @@ SerializedProperty layer = new SerializedProperty("mLayers[0]", system.mLayers[0
 TerrainSystemLayerDrawer drawer = new TerrainSystemLayerDrawer();
 foreach (bool expanded in new[] { false, true }) {
     layer.isExpanded = expanded;
-    drawer.OnGUI(new Rect(0.0f, 0.0f, float.Parse(args[0]), 18.0f), layer, GUIContent.none);
-    Console.WriteLine($"GetPropertyHeight {drawer.GetPropertyHeight(layer, GUIContent.none)}");
+    float height = drawer.GetPropertyHeight(layer, GUIContent.none);
+    Console.WriteLine($"GetPropertyHeight {height}");
+    drawer.OnGUI(new Rect(0.0f, 0.0f, float.Parse(args[0]), height), layer, GUIContent.none);
 }

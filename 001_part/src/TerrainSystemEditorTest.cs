@@ -35,9 +35,8 @@ class TerrainSystemEditorTest
         Assert.That(drawn.Output, Does.Not.Contain("mTextures"));
         Assert.That(drawer.GetPropertyHeight(layer, GUIContent.none), Is.EqualTo(18.0f));
         layer.isExpanded = true;
-        drawer.OnGUI(row, layer, GUIContent.none);
-        Assert.That(drawn.Output, Does.Contain(") Rect { x = 360, y = 0, width = 10, height = 18 }"));
         float room = drawer.GetPropertyHeight(layer, GUIContent.none);
-        Assert.That(drawn.Output, Does.Contain($"mTextures Rect {{ x = 0, y = 0, width = 370, height = {room} }}"));
+        drawer.OnGUI(row with { height = room }, layer, GUIContent.none);
+        Assert.That(drawn.Output, Does.Contain($") Rect {{ x = 360, y = 0, width = 10, height = 18 }}\nmTextures Rect {{ x = 0, y = 18, width = 370, height = {room - 18} }}"));
     }
 }

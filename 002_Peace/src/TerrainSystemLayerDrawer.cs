@@ -9,6 +9,7 @@ namespace Peace
         public override void OnGUI(Rect position, SerializedProperty property, GUIContent label)
         {
             Rect p = EditorGUI.PrefixLabel(position, GUIUtility.GetControlID(FocusType.Passive), label);
+            p.height = EditorGUIUtility.singleLineHeight;
             float width = p.width;
             // The foldout arrow shares the prefix-label rect; the fields below start 20 pixels
             // right of it so the arrow stays clickable.
@@ -37,10 +38,9 @@ namespace Peace
             if (!property.isExpanded) {
                 return;
             }
-            // Stretches the texture list to eight lines plus spacing; this must agree with
-            // GetPropertyHeight or it overlaps the next property.
-            position.height *= 8.0f;
-            position.height += 8.0f * EditorGUIUtility.standardVerticalSpacing;
+            // The texture list takes the rest of the rect, below the row.
+            position.y += p.height;
+            position.height -= p.height;
             EditorGUI.indentLevel += 1;
 
             EditorGUI.PropertyField(position, property.FindPropertyRelative("mTextures"));
@@ -51,7 +51,7 @@ namespace Peace
         public override float GetPropertyHeight(SerializedProperty property, GUIContent label)
         {
             if (property.isExpanded) {
-                // Eight lines plus their spacing reserve the room that OnGUI gives the expanded
+                // Eight lines plus their spacing reserve the room of the row and its expanded
                 // texture list.
                 return 8 * (base.GetPropertyHeight(property, label) + EditorGUIUtility.standardVerticalSpacing);
             }
